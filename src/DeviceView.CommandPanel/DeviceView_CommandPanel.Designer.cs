@@ -43,5 +43,7 @@ namespace GeneratedPanels
             base.ResumeLayout(false);
             base.PerformLayout();
         }
+
+        private System.Windows.Forms.Label label1;
     }
 }
